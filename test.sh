@@ -22,4 +22,5 @@ for _ in $(seq 300); do
     sleep 1
 done
 PGPASSWORD=helpdesk psql -q -v ON_ERROR_STOP=1 -h localhost -U helpdesk -d helpdesk_test -f tests/data.sql
-(cd tests && PORT=8081 node --test)
+# One file at a time: some tests change rows of the shared database and put them back.
+(cd tests && PORT=8081 node --test --test-concurrency=1)

@@ -1,5 +1,6 @@
 // Signs in to the running helpdesk in Debian's chromium. The CDN files that its pages load are
 // served from the npm packages of the same versions, since the tests have no internet.
+import { execFileSync } from 'node:child_process';
 import { after } from 'node:test';
 import { chromium } from 'playwright-core';
 
@@ -43,3 +44,16 @@ export async function signIn(t, name, password = 'secret') {
 export function shownTickets(page) {
     return page.$$eval('#tblAllTickets tbody tr[ticket]', rows => rows.map(row => Number(row.getAttribute('ticket'))));
 }
+
+// Runs SQL on the tests' database.
+export function sql(command) {
+    execFileSync('psql', ['-q', '-v', 'ON_ERROR_STOP=1', '-h', 'localhost', '-U', 'helpdesk', '-d', 'helpdesk_test', '-c', command],
+        { env: { ...process.env, PGPASSWORD: 'helpdesk' } });
+}
+
+// A JSON answer of the application, asked with the page's session.
+export async function json(page, path) {
+    return (await page.request.get(base + path)).json();
+}
+
+export const ids = rows => rows.map(row => row.ticket_id);
