@@ -45,10 +45,10 @@ export function shownTickets(page) {
     return page.$$eval('#tblAllTickets tbody tr[ticket]', rows => rows.map(row => Number(row.getAttribute('ticket'))));
 }
 
-// Runs SQL on the tests' database.
+// Runs SQL on the tests' database; answers what it prints.
 export function sql(command) {
-    execFileSync('psql', ['-q', '-v', 'ON_ERROR_STOP=1', '-h', 'localhost', '-U', 'helpdesk', '-d', 'helpdesk_test', '-c', command],
-        { env: { ...process.env, PGPASSWORD: 'helpdesk' } });
+    return execFileSync('psql', ['-qAt', '-v', 'ON_ERROR_STOP=1', '-h', 'localhost', '-U', 'helpdesk', '-d', 'helpdesk_test', '-c', command],
+        { env: { ...process.env, PGPASSWORD: 'helpdesk' }, encoding: 'utf8' }).trim();
 }
 
 // A JSON answer of the application, asked with the page's session.
