@@ -29,10 +29,11 @@ namespace Helpdesk.Controllers
             var requested = Tickets.List("t.requester_id = @userId", args);
             var group = Tickets.List("t.group_id = (select group_id from users where id = @userId)", args);
             var isGroupHead = Db.Query("select id from groups where head_id = @userId", args).Count > 0 ? 1 : 0;
+            var statuses = Tickets.Statuses();
             return Json(new object[]
             {
-                assigned, Tickets.Counts(assigned), Tickets.Counts(requested), requested,
-                Tickets.Counts(group), group, new[] { new { isGroupHead } }
+                assigned, Tickets.Counts(statuses, assigned), Tickets.Counts(statuses, requested), requested,
+                Tickets.Counts(statuses, group), group, new[] { new { isGroupHead } }
             }, JsonRequestBehavior.AllowGet);
         }
 
@@ -43,7 +44,7 @@ namespace Helpdesk.Controllers
                 + (searchLevel == "1" ? " or t.group_id in (select id from groups where head_id = @userId))" : ")");
             var found = Tickets.List(scope + " and (t.id::text = @search or t.subject ilike '%' || @search || '%')",
                 new { userId = UserId, search });
-            return Json(new object[] { found, Tickets.Counts(found) }, JsonRequestBehavior.AllowGet);
+            return Json(new object[] { found, Tickets.Counts(Tickets.Statuses(), found) }, JsonRequestBehavior.AllowGet);
         }
 
         // id: the ticket's id in base64, as the dashboard's window.btoa writes it.

@@ -9,12 +9,15 @@ namespace Helpdesk.Models
     // back as column/value maps, which Json() writes as the objects that the dashboard's script reads.
     public static class Db
     {
-        static readonly string ConnectionString = new NpgsqlConnectionStringBuilder(
-            ConfigurationManager.ConnectionStrings["Helpdesk"].ConnectionString)
+        static readonly string ConnectionString = WithDatabase(
+            new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["Helpdesk"].ConnectionString));
+
+        // The start script may name another database than Web.config's; the tests run on their own.
+        static string WithDatabase(NpgsqlConnectionStringBuilder builder)
         {
-            // The start script names the database; the tests run on their own.
-            Database = Environment.GetEnvironmentVariable("HELPDESK_DB") ?? "helpdesk"
-        }.ToString();
+            builder.Database = Environment.GetEnvironmentVariable("HELPDESK_DB") ?? builder.Database;
+            return builder.ToString();
+        }
 
         public static List<Dictionary<string, object>> Query(string sql, object args = null)
         {

@@ -21,10 +21,10 @@ namespace Helpdesk.Models
                 where " + where + " order by t.id", args);
         }
 
-        // One count for every status, in id order.
-        public static List<object> Counts(List<Dictionary<string, object>> tickets)
+        // One count for every status of statuses, in their order.
+        public static List<object> Counts(List<Dictionary<string, object>> statuses, List<Dictionary<string, object>> tickets)
         {
-            return Statuses().Select(status => (object)new
+            return statuses.Select(status => (object)new
             {
                 status_id = status["id"],
                 type = status["name"],
