@@ -66,7 +66,7 @@ test('advanced search asks for a value, finds a ticket number and a word of a su
     assert.deepEqual(await shownTickets(page), [4]);
     await page.fill('#txtaSearch', 'PRINTER');
     await page.click('.btn_search');
-    await page.waitForSelector('#divasearch a.active >> text=New1');
+    await page.waitForSelector('#divasearch a >> text=Pending1');
     assert.deepEqual(await statuses('#divasearch')(page), ['New1', 'Open0', 'Pending1', 'Resolved0', 'Closed0']);
     assert.deepEqual(await shownTickets(page), [1]);
     await page.click('#divasearch a[statusid="3"]');
